@@ -1,0 +1,9 @@
+namespace unoidl.com.sun.star.chart2 {
+    /// <summary>
+    /// One series of values plus the identifier of where it came from.
+    /// </summary>
+    public interface XDataSequence {
+        uno.Any[] getData();
+        string getSourceIdentifier();
+    }
+}
