@@ -5,7 +5,7 @@ namespace unoidl.com.sun.star.awt {
     public sealed class StringResourceWithLocation {
         private StringResourceWithLocation() {}
 
-        [uno.ExceptionAttribute(new System.Type[] { typeof(unoidl.com.sun.star.lang.IllegalArgumentException) })]
+        [global::uno.ExceptionAttribute(new System.Type[] { typeof(unoidl.com.sun.star.lang.IllegalArgumentException) })]
         public static unoidl.com.sun.star.resource.XStringResourceWithLocation create([System.Runtime.InteropServices.InAttribute()] unoidl.com.sun.star.uno.XComponentContext the_context, [System.Runtime.InteropServices.InAttribute()] string URL, [System.Runtime.InteropServices.InAttribute()] bool ReadOnly, [System.Runtime.InteropServices.InAttribute()] unoidl.com.sun.star.lang.Locale locale, [System.Runtime.InteropServices.InAttribute()] string BaseName, [System.Runtime.InteropServices.InAttribute()] string Comment, [System.Runtime.InteropServices.InAttribute()] unoidl.com.sun.star.task.XInteractionHandler Handler) {
             unoidl.com.sun.star.lang.XMultiComponentFactory the_factory;
             // Without a service manager nothing can be created, so fail fast with a deployment
@@ -18,13 +18,13 @@ namespace unoidl.com.sun.star.awt {
             try {
                 // Six positional arguments: URL, read-only flag, locale, base name, comment,
                 // interaction handler; reordering them changes what the service receives.
-                uno.Any[] the_arguments = new uno.Any[6];
-                the_arguments[0] = new uno.Any(typeof(string), URL);
-                the_arguments[1] = new uno.Any(typeof(bool), ReadOnly);
-                the_arguments[2] = new uno.Any(typeof(unoidl.com.sun.star.lang.Locale), locale);
-                the_arguments[3] = new uno.Any(typeof(string), BaseName);
-                the_arguments[4] = new uno.Any(typeof(string), Comment);
-                the_arguments[5] = new uno.Any(typeof(unoidl.com.sun.star.task.XInteractionHandler), Handler);
+                global::uno.Any[] the_arguments = new global::uno.Any[6];
+                the_arguments[0] = new global::uno.Any(typeof(string), URL);
+                the_arguments[1] = new global::uno.Any(typeof(bool), ReadOnly);
+                the_arguments[2] = new global::uno.Any(typeof(unoidl.com.sun.star.lang.Locale), locale);
+                the_arguments[3] = new global::uno.Any(typeof(string), BaseName);
+                the_arguments[4] = new global::uno.Any(typeof(string), Comment);
+                the_arguments[5] = new global::uno.Any(typeof(unoidl.com.sun.star.task.XInteractionHandler), Handler);
                 instance = (unoidl.com.sun.star.resource.XStringResourceWithLocation) the_factory.createInstanceWithArgumentsAndContext("com.sun.star.awt.StringResourceWithLocation", the_arguments, the_context);
             }
             catch (unoidl.com.sun.star.uno.RuntimeException) {

@@ -5,7 +5,7 @@ namespace unoidl.com.sun.star.awt {
     public sealed class StringResourceWithStorage {
         private StringResourceWithStorage() {}
 
-        [uno.ExceptionAttribute(new System.Type[] { typeof(unoidl.com.sun.star.lang.IllegalArgumentException) })]
+        [global::uno.ExceptionAttribute(new System.Type[] { typeof(unoidl.com.sun.star.lang.IllegalArgumentException) })]
         public static unoidl.com.sun.star.resource.XStringResourceWithStorage create([System.Runtime.InteropServices.InAttribute()] unoidl.com.sun.star.uno.XComponentContext the_context, [System.Runtime.InteropServices.InAttribute()] unoidl.com.sun.star.embed.XStorage Storage, [System.Runtime.InteropServices.InAttribute()] bool ReadOnly, [System.Runtime.InteropServices.InAttribute()] unoidl.com.sun.star.lang.Locale locale, [System.Runtime.InteropServices.InAttribute()] string BaseName, [System.Runtime.InteropServices.InAttribute()] string Comment) {
             unoidl.com.sun.star.lang.XMultiComponentFactory the_factory;
             // A null service manager is reported as a deployment error rather than a null
@@ -18,12 +18,12 @@ namespace unoidl.com.sun.star.awt {
             try {
                 // Argument order is positional and must match what the service expects: storage,
                 // read-only flag, locale, base name, comment.
-                uno.Any[] the_arguments = new uno.Any[5];
-                the_arguments[0] = new uno.Any(typeof(unoidl.com.sun.star.embed.XStorage), Storage);
-                the_arguments[1] = new uno.Any(typeof(bool), ReadOnly);
-                the_arguments[2] = new uno.Any(typeof(unoidl.com.sun.star.lang.Locale), locale);
-                the_arguments[3] = new uno.Any(typeof(string), BaseName);
-                the_arguments[4] = new uno.Any(typeof(string), Comment);
+                global::uno.Any[] the_arguments = new global::uno.Any[5];
+                the_arguments[0] = new global::uno.Any(typeof(unoidl.com.sun.star.embed.XStorage), Storage);
+                the_arguments[1] = new global::uno.Any(typeof(bool), ReadOnly);
+                the_arguments[2] = new global::uno.Any(typeof(unoidl.com.sun.star.lang.Locale), locale);
+                the_arguments[3] = new global::uno.Any(typeof(string), BaseName);
+                the_arguments[4] = new global::uno.Any(typeof(string), Comment);
                 instance = (unoidl.com.sun.star.resource.XStringResourceWithStorage) the_factory.createInstanceWithArgumentsAndContext("com.sun.star.awt.StringResourceWithStorage", the_arguments, the_context);
             }
             catch (unoidl.com.sun.star.uno.RuntimeException) {

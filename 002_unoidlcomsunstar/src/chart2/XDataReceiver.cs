@@ -8,7 +8,7 @@ namespace unoidl.com.sun.star.chart2 {
         /// <summary>
         /// An unusable range string raises IllegalArgumentException.
         /// </summary>
-        [uno.ExceptionAttribute(new System.Type[] { typeof(unoidl.com.sun.star.lang.IllegalArgumentException) })]
+        [global::uno.ExceptionAttribute(new System.Type[] { typeof(unoidl.com.sun.star.lang.IllegalArgumentException) })]
         void setRangeRepresentation([System.Runtime.InteropServices.InAttribute()] string aRangeRepresentation);
     }
 }

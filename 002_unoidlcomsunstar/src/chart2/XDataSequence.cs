@@ -3,7 +3,7 @@ namespace unoidl.com.sun.star.chart2 {
     /// One series of values plus the identifier of where it came from.
     /// </summary>
     public interface XDataSequence {
-        uno.Any[] getData();
+        global::uno.Any[] getData();
         string getSourceIdentifier();
     }
 }

@@ -10,7 +10,7 @@ namespace unoidl.com.sun.star.configuration.backend {
 public class BackendAccessException : unoidl.com.sun.star.lang.WrappedTargetException {
 public BackendAccessException()  {
 } // topobj!0
-public BackendAccessException([In] string Message, [In] object Context, [In] uno.Any TargetException) :
+public BackendAccessException([In] string Message, [In] object Context, [In] global::uno.Any TargetException) :
  base(Message, Context, TargetException) 
 {} // topobj!0
 } // end "BackendAccessException"
@@ -23,7 +23,7 @@ namespace unoidl.com.sun.star.configuration.backend {
 public class InsufficientAccessRightsException : BackendAccessException {
 public InsufficientAccessRightsException()  {
 } // topobj!0
-public InsufficientAccessRightsException([In] string Message, [In] object Context, [In] uno.Any TargetException) :
+public InsufficientAccessRightsException([In] string Message, [In] object Context, [In] global::uno.Any TargetException) :
  base(Message, Context, TargetException) 
 {} // topobj!0
 } // end "InsufficientAccessRightsException"
@@ -36,14 +36,14 @@ namespace unoidl.com.sun.star.configuration.backend {
 public class PropertyInfo {
 public string Name;
 public string Type;
-public uno.Any Value;
+public global::uno.Any Value;
 public bool Protected;
 public PropertyInfo()  {
  Name = "";
  Type = "";
- Value = uno.Any.VOID;
+ Value = global::uno.Any.VOID;
 } // topobj!0
-public PropertyInfo([In] string Name, [In] string Type, [In] uno.Any Value, [In] bool Protected)  {  this.Name = Name; this.Type = Type; this.Value = Value; this.Protected = Protected;
+public PropertyInfo([In] string Name, [In] string Type, [In] global::uno.Any Value, [In] bool Protected)  {  this.Name = Name; this.Type = Type; this.Value = Value; this.Protected = Protected;
 } // topobj!0
 } // end "PropertyInfo"
 } // end ns
@@ -53,17 +53,17 @@ namespace unoidl.com.sun.star.configuration.backend {
 /// An error record carrying the details, a layer id and a removal flag.
 /// </summary>
 public class MergeRecoveryRequest : unoidl.com.sun.star.uno.Exception {
-public uno.Any ErrorDetails;
+public global::uno.Any ErrorDetails;
 public string ErrorLayerId;
 public bool IsRemovalRequest;
 /// <summary>
 /// IsRemovalRequest starts as false, and the string and any get empty values.
 /// </summary>
 public MergeRecoveryRequest()  {
- ErrorDetails = uno.Any.VOID;
+ ErrorDetails = global::uno.Any.VOID;
  ErrorLayerId = "";
 } // topobj!0
-public MergeRecoveryRequest([In] string Message, [In] object Context, [In] uno.Any ErrorDetails, [In] string ErrorLayerId, [In] bool IsRemovalRequest) : base(Message, Context) {  this.ErrorDetails = ErrorDetails; this.ErrorLayerId = ErrorLayerId; this.IsRemovalRequest = IsRemovalRequest;
+public MergeRecoveryRequest([In] string Message, [In] object Context, [In] global::uno.Any ErrorDetails, [In] string ErrorLayerId, [In] bool IsRemovalRequest) : base(Message, Context) {  this.ErrorDetails = ErrorDetails; this.ErrorLayerId = ErrorLayerId; this.IsRemovalRequest = IsRemovalRequest;
 } // topobj!0
 } // end "MergeRecoveryRequest"
 } // end ns
@@ -73,11 +73,11 @@ namespace unoidl.com.sun.star.configuration.backend {
 /// Only ErrorDetails is added to the base exception, and it starts as VOID.
 /// </summary>
 public class MalformedDataException : unoidl.com.sun.star.uno.Exception {
-public uno.Any ErrorDetails;
+public global::uno.Any ErrorDetails;
 public MalformedDataException()  {
- ErrorDetails = uno.Any.VOID;
+ ErrorDetails = global::uno.Any.VOID;
 } // topobj!0
-public MalformedDataException([In] string Message, [In] object Context, [In] uno.Any ErrorDetails) : base(Message, Context) {  this.ErrorDetails = ErrorDetails;
+public MalformedDataException([In] string Message, [In] object Context, [In] global::uno.Any ErrorDetails) : base(Message, Context) {  this.ErrorDetails = ErrorDetails;
 } // topobj!0
 } // end "MalformedDataException"
 } // end ns
@@ -88,11 +88,11 @@ namespace unoidl.com.sun.star.configuration.backend {
 /// failures.
 /// </summary>
 public class BackendSetupException : CannotLoadConfigurationException {
-public uno.Any BackendException;
+public global::uno.Any BackendException;
 public BackendSetupException()  {
- BackendException = uno.Any.VOID;
+ BackendException = global::uno.Any.VOID;
 } // topobj!0
-public BackendSetupException([In] string Message, [In] object Context, [In] uno.Any BackendException) : base(Message, Context) {  this.BackendException = BackendException;
+public BackendSetupException([In] string Message, [In] object Context, [In] global::uno.Any BackendException) : base(Message, Context) {  this.BackendException = BackendException;
 } // topobj!0
 } // end "BackendSetupException"
 } // end ns
@@ -101,7 +101,7 @@ namespace unoidl.com.sun.star.configuration.backend {
 public class CannotConnectException : BackendSetupException {
 public CannotConnectException()  {
 } // topobj!0
-public CannotConnectException([In] string Message, [In] object Context, [In] uno.Any BackendException) :
+public CannotConnectException([In] string Message, [In] object Context, [In] global::uno.Any BackendException) :
  base(Message, Context, BackendException) 
 {} // topobj!0
 } // end "CannotConnectException"
@@ -146,7 +146,7 @@ namespace unoidl.com.sun.star.configuration.backend {
 public class InvalidAuthenticationMechanismException : BackendSetupException {
 public InvalidAuthenticationMechanismException()  {
 } // topobj!0
-public InvalidAuthenticationMechanismException([In] string Message, [In] object Context, [In] uno.Any BackendException) :
+public InvalidAuthenticationMechanismException([In] string Message, [In] object Context, [In] global::uno.Any BackendException) :
  base(Message, Context, BackendException) 
 {} // topobj!0
 } // end "InvalidAuthenticationMechanismException"
@@ -163,7 +163,7 @@ public StratumCreationException()  {
  StratumService = "";
  StratumData = "";
 } // topobj!0
-public StratumCreationException([In] string Message, [In] object Context, [In] uno.Any BackendException, [In] string StratumService, [In] string StratumData) : base(Message, Context, BackendException) {
+public StratumCreationException([In] string Message, [In] object Context, [In] global::uno.Any BackendException, [In] string StratumService, [In] string StratumData) : base(Message, Context, BackendException) {
   this.StratumService = StratumService; this.StratumData = StratumData;
 } // topobj!0
 } // end "StratumCreationException"
@@ -210,7 +210,7 @@ namespace unoidl.com.sun.star.configuration.backend {
 public class ConnectionLostException : BackendAccessException {
 public ConnectionLostException()  {
 } // topobj!0
-public ConnectionLostException([In] string Message, [In] object Context, [In] uno.Any TargetException) :
+public ConnectionLostException([In] string Message, [In] object Context, [In] global::uno.Any TargetException) :
  base(Message, Context, TargetException) 
 {} // topobj!0
 } // end "ConnectionLostException"
@@ -220,7 +220,7 @@ namespace unoidl.com.sun.star.configuration.backend {
 public class AuthenticationFailedException : BackendSetupException {
 public AuthenticationFailedException()  {
 } // topobj!0
-public AuthenticationFailedException([In] string Message, [In] object Context, [In] uno.Any BackendException) :
+public AuthenticationFailedException([In] string Message, [In] object Context, [In] global::uno.Any BackendException) :
  base(Message, Context, BackendException) 
 {} // topobj!0
 } // end "AuthenticationFailedException"

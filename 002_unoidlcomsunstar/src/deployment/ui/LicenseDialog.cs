@@ -24,9 +24,9 @@ public static unoidl.com.sun.star.ui.dialogs.XExecutableDialog create([In] unoid
 	try {
 		// Each argument is wrapped in an Any with an explicit type, so a null xParent still goes
 		// through typed as XWindow.
-		uno.Any[] aParams = new uno.Any[2];
-		aParams[0] = new uno.Any( typeof( unoidl.com.sun.star.awt.XWindow ), xParent );
-		aParams[1] = new uno.Any( typeof( string ), licenseText );
+		global::uno.Any[] aParams = new global::uno.Any[2];
+		aParams[0] = new global::uno.Any( typeof( unoidl.com.sun.star.awt.XWindow ), xParent );
+		aParams[1] = new global::uno.Any( typeof( string ), licenseText );
 		xInstance = (unoidl.com.sun.star.ui.dialogs.XExecutableDialog)xMCF.createInstanceWithArgumentsAndContext( "com.sun.star.deployment.ui.LicenseDialog",aParams,the_context );
 	} catch (unoidl.com.sun.star.uno.RuntimeException) {
 		// Runtime exceptions are passed on unchanged; only checked UNO exceptions are wrapped

@@ -46,15 +46,15 @@ public string String;
 /** a boxed interface*/
 public object Interface;
 /** a any*/
-public uno.Any Any;
+public global::uno.Any Any;
 /// <summary>
 /// String becomes "" and Any becomes VOID, so neither is null on a fresh instance.
 /// </summary>
 public TestElement()  {
  String = "";
- Any = uno.Any.VOID;
+ Any = global::uno.Any.VOID;
 } // topobj!0
-public TestElement([In] bool Bool, [In] char Char, [In] byte Byte, [In] short Short, [In] ushort UShort, [In] int Long, [In] uint ULong, [In] long Hyper, [In] ulong UHyper, [In] float Float, [In] double Double, [In] unoidl.com.sun.star.test.bridge.TestEnum Enum, [In] string String, [In] object Interface, [In] uno.Any Any) : base(Bool, Char, Byte, Short, UShort, Long, ULong, Hyper, UHyper, Float, Double, Enum) {
+public TestElement([In] bool Bool, [In] char Char, [In] byte Byte, [In] short Short, [In] ushort UShort, [In] int Long, [In] uint ULong, [In] long Hyper, [In] ulong UHyper, [In] float Float, [In] double Double, [In] unoidl.com.sun.star.test.bridge.TestEnum Enum, [In] string String, [In] object Interface, [In] global::uno.Any Any) : base(Bool, Char, Byte, Short, UShort, Long, ULong, Hyper, UHyper, Float, Double, Enum) {
   this.String = String; this.Interface = Interface; this.Any = Any;
 } // topobj!0
 } // end "TestElement"
@@ -72,7 +72,7 @@ public TestDataElements()  {
 /// <summary>
 /// Every inherited value is passed to the base constructor, and only Sequence is set here.
 /// </summary>
-public TestDataElements([In] bool Bool, [In] char Char, [In] byte Byte, [In] short Short, [In] ushort UShort, [In] int Long, [In] uint ULong, [In] long Hyper, [In] ulong UHyper, [In] float Float, [In] double Double, [In] unoidl.com.sun.star.test.bridge.TestEnum Enum, [In] string String, [In] object Interface, [In] uno.Any Any, [In] unoidl.com.sun.star.test.bridge.TestElement[] Sequence) : base(Bool, Char, Byte, Short, UShort, Long, ULong, Hyper, UHyper, Float, Double, Enum, String, Interface, Any) {
+public TestDataElements([In] bool Bool, [In] char Char, [In] byte Byte, [In] short Short, [In] ushort UShort, [In] int Long, [In] uint ULong, [In] long Hyper, [In] ulong UHyper, [In] float Float, [In] double Double, [In] unoidl.com.sun.star.test.bridge.TestEnum Enum, [In] string String, [In] object Interface, [In] global::uno.Any Any, [In] unoidl.com.sun.star.test.bridge.TestElement[] Sequence) : base(Bool, Char, Byte, Short, UShort, Long, ULong, Hyper, UHyper, Float, Double, Enum, String, Interface, Any) {
   this.Sequence = Sequence;
 } // topobj!0
 } // end "TestDataElements"

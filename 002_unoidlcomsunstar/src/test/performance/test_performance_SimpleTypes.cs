@@ -51,19 +51,19 @@ public string String;
 /** a boxed interface*/
 public object Interface;
 /** a any*/
-public uno.Any Any;
+public global::uno.Any Any;
 /// <summary>
 /// Sequence, String and Any get empty values, while Interface stays null.
 /// </summary>
 public ComplexTypes()  {
  Sequence = new int[0];
  String = "";
- Any = uno.Any.VOID;
+ Any = global::uno.Any.VOID;
 } // topobj!0
 /// <summary>
 /// The first eleven arguments go to the SimpleTypes constructor in the same order.
 /// </summary>
-public ComplexTypes([In] bool Bool, [In] char Char, [In] byte Byte, [In] short Short, [In] ushort UShort, [In] int Long, [In] uint ULong, [In] long Hyper, [In] ulong UHyper, [In] float Float, [In] double Double, [In] int[] Sequence, [In] string String, [In] object Interface, [In] uno.Any Any) : base(Bool, Char, Byte, Short, UShort, Long, ULong, Hyper, UHyper, Float, Double) {
+public ComplexTypes([In] bool Bool, [In] char Char, [In] byte Byte, [In] short Short, [In] ushort UShort, [In] int Long, [In] uint ULong, [In] long Hyper, [In] ulong UHyper, [In] float Float, [In] double Double, [In] int[] Sequence, [In] string String, [In] object Interface, [In] global::uno.Any Any) : base(Bool, Char, Byte, Short, UShort, Long, ULong, Hyper, UHyper, Float, Double) {
   this.Sequence = Sequence; this.String = String; this.Interface = Interface; this.Any = Any;
 } // topobj!0
 } // end "ComplexTypes"

@@ -1,0 +1,4 @@
+namespace unoidl.com.sun.star.chart2.data {
+    public interface XRangeXMLConversion {
+    }
+}

@@ -1,0 +1,4 @@
+namespace unoidl.com.sun.star.corba.giop {
+    public enum LocateStatusType_1_2 {
+    }
+}

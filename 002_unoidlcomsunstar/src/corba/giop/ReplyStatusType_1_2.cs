@@ -1,0 +1,4 @@
+namespace unoidl.com.sun.star.corba.giop {
+    public enum ReplyStatusType_1_2 {
+    }
+}

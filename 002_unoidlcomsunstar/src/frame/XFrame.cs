@@ -1,0 +1,4 @@
+namespace unoidl.com.sun.star.frame {
+    public interface XFrame {
+    }
+}

@@ -1,0 +1,4 @@
+namespace unoidl.com.sun.star.linguistic2 {
+    public interface XSupportedLocales {
+    }
+}

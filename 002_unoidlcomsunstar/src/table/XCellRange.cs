@@ -1,0 +1,4 @@
+namespace unoidl.com.sun.star.table {
+    public interface XCellRange {
+    }
+}

@@ -1,0 +1,4 @@
+namespace unoidl.com.sun.star.test.bridge {
+    public enum TestEnum {
+    }
+}

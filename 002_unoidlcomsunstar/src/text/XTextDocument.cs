@@ -1,0 +1,4 @@
+namespace unoidl.com.sun.star.text {
+    public interface XTextDocument {
+    }
+}

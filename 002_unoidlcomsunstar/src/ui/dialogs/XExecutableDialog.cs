@@ -1,0 +1,4 @@
+namespace unoidl.com.sun.star.ui.dialogs {
+    public interface XExecutableDialog {
+    }
+}

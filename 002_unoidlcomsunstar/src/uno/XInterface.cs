@@ -1,0 +1,4 @@
+namespace unoidl.com.sun.star.uno {
+    public interface XInterface {
+    }
+}

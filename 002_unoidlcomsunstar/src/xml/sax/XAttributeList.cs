@@ -1,0 +1,4 @@
+namespace unoidl.com.sun.star.xml.sax {
+    public interface XAttributeList {
+    }
+}

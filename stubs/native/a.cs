@@ -1,0 +1,55 @@
+// The program's own string literals, hidden from a reader: each type stands for one literal.
+// They are declared only; none is decoded and none holds text.
+namespace a {
+    internal struct ae { }
+    internal struct aev { }
+    internal struct af { }
+    internal struct ag { }
+    internal struct ah { }
+    internal struct ai { }
+    internal struct aj { }
+    internal struct ak { }
+    internal struct al { }
+    internal struct an { }
+    internal struct ao { }
+    internal struct ar { }
+    internal struct at { }
+    internal struct au { }
+    internal struct av { }
+    internal struct bd { }
+    internal struct bf { }
+    internal struct bh { }
+    internal struct bl { }
+    internal struct bm { }
+    internal struct bn { }
+    internal struct bo { }
+    internal struct bp { }
+    internal struct bq { }
+    internal struct br { }
+    internal struct bs { }
+    internal struct bt { }
+    internal struct bu { }
+    internal struct bv { }
+    internal struct bw { }
+    internal struct bx { }
+    internal struct bz { }
+    internal struct ca { }
+    internal struct cb { }
+    internal struct cc { }
+    internal struct cd { }
+    internal struct ce { }
+    internal struct cf { }
+    internal struct cg { }
+    internal struct ci { }
+    internal struct cj { }
+    internal struct dd { }
+    internal struct de { }
+    internal struct df { }
+    internal struct di { }
+    internal struct dj { }
+    internal struct dl { }
+    internal struct dm { }
+    internal struct dn { }
+    internal struct dp { }
+    internal struct dq { }
+}
