@@ -2,7 +2,7 @@ using System.Linq;
 using Xunit;
 
 namespace Tests {
-    /// <summary>Generates data/types.xml once and loads the written assembly.</summary>
+    /// <summary>Generates data/types.xml once for all its tests and loads the written assembly.</summary>
     public class GeneratedAssembly {
         public readonly System.Reflection.Assembly Assembly;
         public readonly string Path;
@@ -18,7 +18,11 @@ namespace Tests {
         }
     }
 
-    public class GeneratorTests : IClassFixture<GeneratedAssembly> {
+    [CollectionDefinition("generated")]
+    public class GeneratedCollection : ICollectionFixture<GeneratedAssembly> { }
+
+    [Collection("generated")]
+    public class GeneratorTests {
         private const System.Reflection.BindingFlags Declared = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.DeclaredOnly;
         private readonly System.Reflection.Assembly generated;
 

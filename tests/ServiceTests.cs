@@ -6,7 +6,8 @@ namespace Tests {
     /// The generated services and singleton, run: a context and service manager compiled here
     /// against the generated assembly stands in for the runtime's.
     /// </summary>
-    public class ServiceTests : IClassFixture<GeneratedAssembly> {
+    [Collection("generated")]
+    public class ServiceTests {
         private const string ContextSource = @"
 public class TestContext : unoidl.com.sun.star.uno.XComponentContext, unoidl.com.sun.star.lang.XMultiComponentFactory {
     public bool HasManager = true;

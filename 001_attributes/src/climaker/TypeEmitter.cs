@@ -75,6 +75,7 @@ namespace climaker {
             else {
                 bareName = unoName.Substring(2 * dims);
                 Module1.dla(&bareName);
+                cliName = Module1.dlb(bareName);
                 entity = manager.findEntity(bareName);
                 if (entity == null) {
                     throw new System.InvalidOperationException("unknown UNO type " + bareName + (current == null ? "" : " (used by " + current + ")"));
@@ -82,8 +83,8 @@ namespace climaker {
                 if (entity.Sort == "typedef") {
                     type = emit(entity["type"]);
                 }
-                else if (!types.TryGetValue(Module1.dlb(bareName), out type)) {
-                    type = emitEntity(entity, Module1.dlb(bareName));
+                else if (!types.TryGetValue(cliName, out type)) {
+                    type = emitEntity(entity, cliName);
                 }
             }
             for (; dims > 0; dims = dims - 1) {
