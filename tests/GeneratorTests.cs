@@ -6,6 +6,7 @@ namespace Tests {
     public class GeneratedAssembly {
         public readonly System.Reflection.Assembly Assembly;
         public readonly string Path;
+        public readonly string Output;
 
         public GeneratedAssembly() {
             string directory = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "climaker-tests-" + System.Guid.NewGuid().ToString("N"));
@@ -13,6 +14,7 @@ namespace Tests {
             Path = System.IO.Path.Combine(directory, "gen.dll");
             var result = Climaker.Run("--out", Path, System.IO.Path.Combine(Climaker.Directory, "data", "types.xml"));
             Assert.True(result.exitCode == 0, result.error);
+            Output = result.output;
             Assembly = System.Reflection.Assembly.LoadFrom(Path);
             System.AppDomain.CurrentDomain.AssemblyResolve += (sender, e) => new System.Reflection.AssemblyName(e.Name).Name == "gen" ? Assembly : null;
         }
@@ -25,9 +27,24 @@ namespace Tests {
     public class GeneratorTests {
         private const System.Reflection.BindingFlags Declared = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.DeclaredOnly;
         private readonly System.Reflection.Assembly generated;
+        private readonly GeneratedAssembly fixture;
 
         public GeneratorTests(GeneratedAssembly fixture) {
             generated = fixture.Assembly;
+            this.fixture = fixture;
+        }
+
+        /// <summary>-v lists each emitted type by its UNO name, typedefs resolved and not listed; without it nothing is printed.</summary>
+        [Fact]
+        public void VerboseListsEachEmittedTypeByItsUnoName() {
+            string registry = System.IO.Path.Combine(Climaker.Directory, "data", "types.xml");
+            var document = new System.Xml.XmlDocument();
+            document.Load(registry);
+
+            var result = Climaker.Run("-v", "-O", System.IO.Path.ChangeExtension(fixture.Path, "verbose.dll"), registry);
+
+            Assert.Equal("", fixture.Output);
+            Assert.Equal(document.SelectNodes("/registry/*[local-name() != 'typedef']/@name").Cast<System.Xml.XmlNode>().Select(n => n.Value).OrderBy(n => n), result.output.Split(new[] { '\n' }, System.StringSplitOptions.RemoveEmptyEntries).OrderBy(n => n));
         }
 
         /// <summary>
