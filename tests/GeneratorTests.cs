@@ -7,12 +7,13 @@ namespace Tests {
         public readonly System.Reflection.Assembly Assembly;
         public readonly string Path;
         public readonly string Output;
+        public readonly string Registry = System.IO.Path.Combine(Climaker.Directory, "data", "types.xml");
 
         public GeneratedAssembly() {
             string directory = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "climaker-tests-" + System.Guid.NewGuid().ToString("N"));
             System.IO.Directory.CreateDirectory(directory);
             Path = System.IO.Path.Combine(directory, "gen.dll");
-            var result = Climaker.Run("--out", Path, System.IO.Path.Combine(Climaker.Directory, "data", "types.xml"));
+            var result = Climaker.Run("--out", Path, Registry);
             Assert.True(result.exitCode == 0, result.error);
             Output = result.output;
             Assembly = System.Reflection.Assembly.LoadFrom(Path);
@@ -37,11 +38,10 @@ namespace Tests {
         /// <summary>-v lists each emitted type by its UNO name, typedefs resolved and not listed; without it nothing is printed.</summary>
         [Fact]
         public void VerboseListsEachEmittedTypeByItsUnoName() {
-            string registry = System.IO.Path.Combine(Climaker.Directory, "data", "types.xml");
             var document = new System.Xml.XmlDocument();
-            document.Load(registry);
+            document.Load(fixture.Registry);
 
-            var result = Climaker.Run("-v", "-O", System.IO.Path.ChangeExtension(fixture.Path, "verbose.dll"), registry);
+            var result = Climaker.Run("-v", "-O", System.IO.Path.ChangeExtension(fixture.Path, "verbose.dll"), fixture.Registry);
 
             Assert.Equal("", fixture.Output);
             Assert.Equal(document.SelectNodes("/registry/*[local-name() != 'typedef']/@name").Cast<System.Xml.XmlNode>().Select(n => n.Value).OrderBy(n => n), result.output.Split(new[] { '\n' }, System.StringSplitOptions.RemoveEmptyEntries).OrderBy(n => n));
