@@ -12,6 +12,8 @@ namespace Tests {
 
         private class Loader : unoidl.com.sun.star.resource.XResourceBundleLoader { }
 
+        private class DescriptorFactory : unoidl.com.sun.star.sdb.XDataAccessDescriptorFactory { }
+
         private readonly uno.util.ServiceManager manager = new uno.util.ServiceManager();
         private readonly uno.util.ComponentContext context;
 
@@ -93,11 +95,14 @@ namespace Tests {
         [Fact]
         public void SingletonsComeFromTheContextOrAreDeploymentErrors() {
             var loader = new Loader();
-            context.setValueByName("/singletons/unoidl.com.sun.star.resource.OfficeResourceLoader", new uno.Any(typeof(unoidl.com.sun.star.resource.XResourceBundleLoader), loader));
+            context.setValueByName("/singletons/com.sun.star.resource.OfficeResourceLoader", new uno.Any(typeof(unoidl.com.sun.star.resource.XResourceBundleLoader), loader));
 
             Assert.Same(loader, unoidl.com.sun.star.resource.OfficeResourceLoader.get(context));
             var e = Assert.Throws<DeploymentException>(() => unoidl.com.sun.star.sdb.DataAccessDescriptorFactory.get(context));
             Assert.Equal("Component context fails to supply singleton unoidl.com.sun.star.sdb.DataAccessDescriptorFactory of type unoidl.com.sun.star.sdb.XDataAccessDescriptorFactory.", e.Message);
+            var factory = new DescriptorFactory();
+            context.setValueByName("/singletons/com.sun.star.sdb.DataAccessDescriptorFactory", new uno.Any(typeof(unoidl.com.sun.star.sdb.XDataAccessDescriptorFactory), factory));
+            Assert.Same(factory, unoidl.com.sun.star.sdb.DataAccessDescriptorFactory.get(context));
         }
 
         private static object Invoke(System.Reflection.MethodInfo method, object[] arguments) {

@@ -108,7 +108,7 @@ public class Counter : unoidl.com.sun.star.test.XCounter {
             var deployment = generated.GetType("unoidl.com.sun.star.uno.DeploymentException");
             var missing = Assert.Throws(deployment, () => Create("unoidl.com.sun.star.resource.OfficeResourceLoader", "get"));
             object loader = compiled.CreateInstance("Loader");
-            context.Values["/singletons/unoidl.com.sun.star.resource.OfficeResourceLoader"] = new uno.Any(loader.GetType(), loader);
+            context.Values["/singletons/com.sun.star.resource.OfficeResourceLoader"] = new uno.Any(loader.GetType(), loader);
 
             Assert.Same(loader, Create("unoidl.com.sun.star.resource.OfficeResourceLoader", "get"));
             Assert.Equal("Component context fails to supply singleton unoidl.com.sun.star.resource.OfficeResourceLoader of type unoidl.com.sun.star.resource.XResourceBundleLoader.", missing.Message);

@@ -486,7 +486,7 @@ namespace climaker {
             value = code.DeclareLocal(typeof(uno.Any));
             haveValue = code.DefineLabel();
             code.Emit(System.Reflection.Emit.OpCodes.Ldarg_0);
-            code.Emit(System.Reflection.Emit.OpCodes.Ldstr, "/singletons/" + cliName);
+            code.Emit(System.Reflection.Emit.OpCodes.Ldstr, "/singletons/" + entity.Name);
             code.Emit(System.Reflection.Emit.OpCodes.Callvirt, methods[context.FullName]["getValueByName"]);
             code.Emit(System.Reflection.Emit.OpCodes.Stloc, value);
             code.Emit(System.Reflection.Emit.OpCodes.Ldloca, value);
