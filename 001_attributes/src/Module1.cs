@@ -686,7 +686,7 @@ internal partial class Module1 {
         return c;
     }
 
-    internal static unsafe void cqf(rtl.OUString* c) {
+    internal static unsafe void releaseOUString(rtl.OUString* c) {
         rtl_uString_release((_rtl_uString*) *((long*)c));
     }
 
@@ -733,7 +733,7 @@ internal partial class Module1 {
     /// Character buffer of an OUString: 8 bytes past the handle, after the reference count and
     /// length fields.
     /// </summary>
-    internal static unsafe char* cqi(rtl.OUString* c) {
+    internal static unsafe char* ouStringChars(rtl.OUString* c) {
         return (char*) (*((long*)c) + 8L);
     }
 
@@ -955,14 +955,14 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Flag option. When csy matches, the flag becomes true; otherwise it keeps its earlier value,
-    /// so a default set by the caller survives.
+    /// Flag option. When matchOption matches, the flag becomes true; otherwise it keeps its earlier
+    /// value, so a default set by the caller survives.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool csz(bool* flag, climaker.OptionInfo* option_info, uint* pIndex) {
+    internal static unsafe bool readFlagOption(bool* flag, climaker.OptionInfo* option_info, uint* pIndex) {
         bool nresult;
 
-        nresult  = csy(option_info, pIndex);
+        nresult  = matchOption(option_info, pIndex);
         if (nresult) {
             *((sbyte*) flag) = (sbyte) 1;
         }
@@ -970,16 +970,16 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Option with a value. After csy matches, the next command argument is read into pValue and
-    /// pIndex moves past it.
+    /// Option with a value. After matchOption matches, the next command argument is read into
+    /// pValue and pIndex moves past it.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool cta(rtl.OUString* pValue, climaker.OptionInfo* option_info, uint* pIndex) {
+    internal static unsafe bool readValueOption(rtl.OUString* pValue, climaker.OptionInfo* option_info, uint* pIndex) {
         bool ncase;
         uint nindex;
         uint nvar;
 
-        ncase = csy(option_info, pIndex);
+        ncase = matchOption(option_info, pIndex);
         if (ncase) {
             nindex = (uint) (*((int*) pIndex));
             if (nindex < osl_getCommandArgCount()) {
@@ -996,15 +996,15 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// SAL is set up before cte runs, because the arguments cte reads through osl_getCommandArg
-    /// come from the argc and argv registered here. It is torn down after cte returns, and cte's
-    /// result becomes the exit code.
+    /// SAL is set up before runGenerator runs, because the arguments runGenerator reads through
+    /// osl_getCommandArg come from the argc and argv registered here. It is torn down after
+    /// runGenerator returns, and runGenerator's result becomes the exit code.
     /// </summary>
     internal static unsafe int main(int argc, sbyte** argv) {
         int nresult;
 
         sal_detail_initialize(argc, argv);
-        nresult = cte();
+        nresult = runGenerator();
         sal_detail_deinitialize();
         return nresult;
     }
@@ -2732,7 +2732,7 @@ internal partial class Module1 {
     /// Emits the shortest ldarg form for an argument index. Indexes 0 to 3 have their own opcodes,
     /// which carry no operand.
     /// </summary>
-    internal static void dkz(System.Reflection.Emit.ILGenerator code, int index) {
+    internal static void emitLdarg(System.Reflection.Emit.ILGenerator code, int index) {
         switch (index) {
         case 0:
             code.Emit(System.Reflection.Emit.OpCodes.Ldarg_0);
@@ -2770,7 +2770,7 @@ internal partial class Module1 {
     /// "Foo". The cut is at the first '&lt;', so nested arguments go with it. A name that ends in
     /// '&gt;' but holds no '&lt;' makes Substring(0, -1) throw ArgumentOutOfRangeException.
     /// </summary>
-    internal static unsafe void dla(string* sPolyName) {
+    internal static unsafe void cutTypeArguments(string* sPolyName) {
         string nvar;
         int nvar0;
 
@@ -2785,9 +2785,9 @@ internal partial class Module1 {
     /// <summary>
     /// Maps a UNO type name to CLI type name text. Leading "[]" pairs mark sequence dimensions and
     /// become trailing array brackets. Simple types map through Constants. Every other name gets
-    /// the sUnoidl prefix, and dlc converts its generic arguments.
+    /// the sUnoidl prefix, and mapTypeArguments converts its generic arguments.
     /// </summary>
-    internal static string dlb(string typeName) {
+    internal static string mapUnoTypeName(string typeName) {
         System.Text.StringBuilder result;
         string name;
         int pos;
@@ -2866,7 +2866,7 @@ internal partial class Module1 {
         }
         else {
             result.Append(climaker.Constants.sUnoidl);
-            result.Append(dlc(name));
+            result.Append(mapTypeArguments(name));
         }
         // One sBrackets is appended per counted dimension, so "[][]long" ends with two.
         if (cnt != 0) {
@@ -2881,10 +2881,10 @@ internal partial class Module1 {
     /// <summary>
     /// Rewrites the generic arguments of a UNO name into CLI names. The part up to and including
     /// the first '&lt;' is kept as it is. A name with no '&lt;' comes back unchanged. Example: for
-    /// Foo&lt;long,[]string&gt; the result is "Foo&lt;", then dlb("long"), a comma,
-    /// dlb("[]string"), and a closing '&gt;'.
+    /// Foo&lt;long,[]string&gt; the result is "Foo&lt;", then mapUnoTypeName("long"), a comma,
+    /// mapUnoTypeName("[]string"), and a closing '&gt;'.
     /// </summary>
-    internal static string dlc(string unoName) {
+    internal static string mapTypeArguments(string unoName) {
         System.Text.StringBuilder tmp;
         int end_, i, depth0, len;
         char c;
@@ -2923,7 +2923,7 @@ internal partial class Module1 {
                     // each argument is taken to be non-empty and not to start with a delimiter.
                     cnt = cnt + 1;
                     i = cnt;
-                    tmp.Append(dlb(param0));
+                    tmp.Append(mapUnoTypeName(param0));
                 }
                 else if (c == '<') {
                     cnt = cnt + 1;
@@ -4582,10 +4582,10 @@ internal partial class Module1 {
 
     /// <summary>
     /// The text of an OUString: its 32-bit length is 4 bytes past the handle, the characters follow
-    /// at 8 (cqi).
+    /// at 8 (ouStringChars).
     /// </summary>
-    internal static unsafe string ezo(rtl.OUString* c) {
-        return new string(cqi(c), 0, *((int*) (*((long*)c) + 4L)));
+    internal static unsafe string ouStringText(rtl.OUString* c) {
+        return new string(ouStringChars(c), 0, *((int*) (*((long*)c) + 4L)));
     }
 
     /// <summary>
@@ -4593,7 +4593,7 @@ internal partial class Module1 {
     /// with the short letter. On a match pIndex moves past the option.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool csy(climaker.OptionInfo* option_info, uint* pIndex) {
+    internal static unsafe bool matchOption(climaker.OptionInfo* option_info, uint* pIndex) {
         long nhandle;
         string sarg;
         bool nresult;
@@ -4601,8 +4601,8 @@ internal partial class Module1 {
         nhandle = 0L;
         rtl_uString_new((_rtl_uString**) &nhandle);
         osl_getCommandArg(*pIndex, (_rtl_uString**) &nhandle);
-        sarg = ezo((rtl.OUString*) &nhandle);
-        cqf((rtl.OUString*) &nhandle);
+        sarg = ouStringText((rtl.OUString*) &nhandle);
+        releaseOUString((rtl.OUString*) &nhandle);
         nresult = sarg == "--" + (*option_info).m_name || sarg == "-" + (*option_info).m_short_option;
         if (nresult) {
             *pIndex = *pIndex + 1U;
@@ -4611,11 +4611,11 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The generator: reads the options through csz, cta and csy, reads every registry, emits each
-    /// of their types and saves the assembly. Returns the exit code, 0 on success; on an error
-    /// nothing is written.
+    /// The generator: reads the options through readFlagOption, readValueOption and matchOption,
+    /// reads every registry, emits each of their types and saves the assembly. Returns the exit
+    /// code, 0 on success; on an error nothing is written.
     /// </summary>
-    internal static unsafe int cte() {
+    internal static unsafe int runGenerator() {
         climaker.OptionInfo nout;
         climaker.OptionInfo nverbose;
         climaker.OptionInfo nhelp;
@@ -4647,17 +4647,18 @@ internal partial class Module1 {
         rtl_uString_new((_rtl_uString**) &nvalue);
         nindex = 0U;
         while (serror == null && nindex < osl_getCommandArgCount()) {
-            if (csz(&bhelp, &nhelp, &nindex) || csz(&bverbose, &nverbose, &nindex)) {
+            if (readFlagOption(&bhelp, &nhelp, &nindex) || readFlagOption(&bverbose, &nverbose, &nindex)) {
                 continue;
             }
-            if (cta((rtl.OUString*) &nvalue, &nout, &nindex)) {
-                soutput = ezo((rtl.OUString*) &nvalue);
+            if (readValueOption((rtl.OUString*) &nvalue, &nout, &nindex)) {
+                soutput = ouStringText((rtl.OUString*) &nvalue);
                 continue;
             }
-            // cta leaves pIndex on an --out that has no value, so csy matches it again here.
+            // readValueOption leaves pIndex on an --out that has no value, so matchOption matches it
+            // again here.
             osl_getCommandArg(nindex, (_rtl_uString**) &nvalue);
-            sarg = ezo((rtl.OUString*) &nvalue);
-            if (csy(&nout, &nindex)) {
+            sarg = ouStringText((rtl.OUString*) &nvalue);
+            if (matchOption(&nout, &nindex)) {
                 serror = "option " + sarg + " needs a file name";
             }
             else if (sarg.StartsWith("-")) {
@@ -4668,7 +4669,7 @@ internal partial class Module1 {
                 nindex = nindex + 1U;
             }
         }
-        cqf((rtl.OUString*) &nvalue);
+        releaseOUString((rtl.OUString*) &nvalue);
         susage = "usage: climaker -O FILE [-v] REGISTRY...\n" +
             "Writes a .NET assembly with one type for each UNO type of the registries.\n" +
             "  -O, --out FILE   the assembly to write (required)\n" +

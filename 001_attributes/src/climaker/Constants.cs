@@ -1,6 +1,6 @@
 namespace climaker {
     /// <summary>
-    /// The UNO type names that dlb compares, and the CLI type names it appends for them.
+    /// The UNO type names that mapUnoTypeName compares, and the CLI type names it appends for them.
     /// </summary>
     internal static class Constants {
         internal const string sUnoVoid = "void";

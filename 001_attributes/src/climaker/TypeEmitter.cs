@@ -2,7 +2,7 @@ namespace climaker {
     /// <summary>
     /// Writes one .NET type for each UNO type that it is asked for, with every type that one uses,
     /// into a new assembly, in the shape that part 002's files show. Names go through Module1's
-    /// dlb, dlc and dla.
+    /// mapUnoTypeName, mapTypeArguments and cutTypeArguments.
     /// </summary>
     internal class TypeEmitter {
         private const string sUnoException = "com.sun.star.uno.Exception";
@@ -52,8 +52,8 @@ namespace climaker {
 
         /// <summary>
         /// The CLI type of a UNO type name, emitting the UNO type first where it is not yet: simple
-        /// types map through dlb, sequences become arrays, typedefs resolve to what they name, and
-        /// an instantiated polymorphic struct to its bare struct.
+        /// types map through mapUnoTypeName, sequences become arrays, typedefs resolve to what they
+        /// name, and an instantiated polymorphic struct to its bare struct.
         /// </summary>
         public unsafe System.Type emit(string unoName) {
             string cliName;
@@ -63,7 +63,7 @@ namespace climaker {
             System.Type type;
             unoidl.Entity entity;
 
-            cliName = Module1.dlb(unoName);
+            cliName = Module1.mapUnoTypeName(unoName);
             elementName = cliName.TrimEnd('[', ']');
             dims = (cliName.Length - elementName.Length) / 2;
             if (elementName == Constants.sAny) {
@@ -74,8 +74,8 @@ namespace climaker {
             }
             else {
                 bareName = unoName.Substring(2 * dims);
-                Module1.dla(&bareName);
-                cliName = Module1.dlb(bareName);
+                Module1.cutTypeArguments(&bareName);
+                cliName = Module1.mapUnoTypeName(bareName);
                 entity = manager.findEntity(bareName);
                 if (entity == null) {
                     throw new System.InvalidOperationException("unknown UNO type " + bareName + (current == null ? "" : " (used by " + current + ")"));
@@ -258,12 +258,12 @@ namespace climaker {
                 code = constructor.GetILGenerator();
                 code.Emit(System.Reflection.Emit.OpCodes.Ldarg_0);
                 for (i = 1; i <= nbase; i = i + 1) {
-                    Module1.dkz(code, i);
+                    Module1.emitLdarg(code, i);
                 }
                 code.Emit(System.Reflection.Emit.OpCodes.Call, baseFull);
                 for (i = 0; i < fields.Count; i = i + 1) {
                     code.Emit(System.Reflection.Emit.OpCodes.Ldarg_0);
-                    Module1.dkz(code, nbase + i + 1);
+                    Module1.emitLdarg(code, nbase + i + 1);
                     code.Emit(System.Reflection.Emit.OpCodes.Stfld, fields[i]);
                 }
                 code.Emit(System.Reflection.Emit.OpCodes.Ret);
@@ -406,7 +406,7 @@ namespace climaker {
                 }
                 else {
                     if (parameters.Count == 1 && parameters[0].Is("rest")) {
-                        Module1.dkz(code, 1);
+                        Module1.emitLdarg(code, 1);
                     }
                     else {
                         // Each argument goes in an Any with its declared type.
@@ -420,7 +420,7 @@ namespace climaker {
                             code.Emit(System.Reflection.Emit.OpCodes.Ldelema, typeof(uno.Any));
                             code.Emit(System.Reflection.Emit.OpCodes.Ldtoken, parameterTypes[i + 1]);
                             code.Emit(System.Reflection.Emit.OpCodes.Call, typeof(System.Type).GetMethod("GetTypeFromHandle"));
-                            Module1.dkz(code, i + 1);
+                            Module1.emitLdarg(code, i + 1);
                             if (parameterTypes[i + 1].IsValueType) {
                                 code.Emit(System.Reflection.Emit.OpCodes.Box, parameterTypes[i + 1]);
                             }
@@ -492,7 +492,7 @@ namespace climaker {
             code.Emit(System.Reflection.Emit.OpCodes.Ldloca, value);
             code.Emit(System.Reflection.Emit.OpCodes.Call, typeof(uno.Any).GetMethod("hasValue"));
             code.Emit(System.Reflection.Emit.OpCodes.Brtrue, haveValue);
-            throwDeployment(code, fullConstructors[emit(sUnoDeploymentException).FullName], "Component context fails to supply singleton " + cliName + " of type " + Module1.dlb(entity["interface"]) + ".");
+            throwDeployment(code, fullConstructors[emit(sUnoDeploymentException).FullName], "Component context fails to supply singleton " + cliName + " of type " + Module1.mapUnoTypeName(entity["interface"]) + ".");
             code.MarkLabel(haveValue);
             code.Emit(System.Reflection.Emit.OpCodes.Ldloca, value);
             code.Emit(System.Reflection.Emit.OpCodes.Call, typeof(uno.Any).GetProperty("Value").GetGetMethod());
@@ -527,7 +527,7 @@ namespace climaker {
         /// </summary>
         private static void markInstantiation(System.Action<System.Reflection.Emit.CustomAttributeBuilder> mark, string unoName) {
             if (unoName.EndsWith(">")) {
-                mark(new System.Reflection.Emit.CustomAttributeBuilder(typeof(uno.ParameterizedTypeAttribute).GetConstructor(new System.Type[] { typeof(string) }), new object[] { Module1.dlb(unoName) }));
+                mark(new System.Reflection.Emit.CustomAttributeBuilder(typeof(uno.ParameterizedTypeAttribute).GetConstructor(new System.Type[] { typeof(string) }), new object[] { Module1.mapUnoTypeName(unoName) }));
             }
         }
 
