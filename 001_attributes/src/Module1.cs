@@ -962,9 +962,9 @@ internal partial class Module1 {
     internal static unsafe bool readFlagOption(bool* flag, climaker.OptionInfo* option_info, uint* pIndex) {
         bool nresult;
 
-        nresult  = matchOption(option_info, pIndex);
+        nresult = matchOption(option_info, pIndex);
         if (nresult) {
-            *((sbyte*) flag) = (sbyte) 1;
+            *flag = true;
         }
         return nresult;
     }
@@ -975,21 +975,19 @@ internal partial class Module1 {
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool readValueOption(rtl.OUString* pValue, climaker.OptionInfo* option_info, uint* pIndex) {
-        bool ncase;
+        bool bmatched;
         uint nindex;
-        uint nvar;
 
-        ncase = matchOption(option_info, pIndex);
-        if (ncase) {
-            nindex = (uint) (*((int*) pIndex));
+        bmatched = matchOption(option_info, pIndex);
+        if (bmatched) {
+            nindex = *pIndex;
             if (nindex < osl_getCommandArgCount()) {
                 osl_getCommandArg(nindex, (_rtl_uString**) pValue);
-                *((int*) pIndex) = (*((int*) pIndex)) + 1;
+                *pIndex = *pIndex + 1U;
                 return true;
             }
             else {
-                nvar = (uint) (nindex - 1);
-                *((int*) pIndex) = (int) nvar;
+                *pIndex = nindex - 1U;
             }
         }
         return false;
@@ -2771,14 +2769,12 @@ internal partial class Module1 {
     /// '&gt;' but holds no '&lt;' makes Substring(0, -1) throw ArgumentOutOfRangeException.
     /// </summary>
     internal static unsafe void cutTypeArguments(string* sPolyName) {
-        string nvar;
-        int nvar0;
+        int npos;
 
         // Names that do not end in '>' are left as they are.
-        if (((string) (*((object*)sPolyName))).EndsWith(">")) {
-            nvar0 = ((string) (*((object*)sPolyName))).IndexOf('<');
-            nvar = ((string) (*((object*)sPolyName)));
-            *((object*)sPolyName) = nvar.Substring(0, nvar0);
+        if ((*sPolyName).EndsWith(">")) {
+            npos = (*sPolyName).IndexOf('<');
+            *sPolyName = (*sPolyName).Substring(0, npos);
         }
     }
 
@@ -2791,15 +2787,15 @@ internal partial class Module1 {
         System.Text.StringBuilder result;
         string name;
         int pos;
-        int cnt;
+        int dims;
         int bracketPos, nextPos;
 
         result = new System.Text.StringBuilder();
         // name holds the full input until the dimension prefix is cut off below.
-        name = string.Copy(typeName);
-        cnt = 0;
+        name = typeName;
+        dims = 0;
         // Each pass reads one "[]" pair: bracketPos must hold ']' and nextPos is the first
-        // character after the pair. Example: "[][]long" gives cnt = 2 and stops with pos = 5. A
+        // character after the pair. Example: "[][]long" gives dims = 2 and stops with pos = 5. A
         // name that is only "[", or that ends right after a pair, throws IndexOutOfRangeException.
         if (typeName.StartsWith("[")) {
             pos = 1;
@@ -2807,7 +2803,7 @@ internal partial class Module1 {
                 bracketPos = pos;
                 pos = pos + 1;
                 if (typeName[bracketPos] == ']') {
-                    cnt = cnt + 1;
+                    dims = dims + 1;
                 }
                 nextPos = pos;
                 pos = pos + 1;
@@ -2869,11 +2865,11 @@ internal partial class Module1 {
             result.Append(mapTypeArguments(name));
         }
         // One sBrackets is appended per counted dimension, so "[][]long" ends with two.
-        if (cnt != 0) {
+        if (dims != 0) {
             do {
-                cnt = cnt - 1;
+                dims = dims - 1;
                 result.Append(climaker.Constants.sBrackets);
-            } while (cnt != 0);
+            } while (dims != 0);
         }
         return result.ToString();
     }
@@ -2885,72 +2881,72 @@ internal partial class Module1 {
     /// mapUnoTypeName("[]string"), and a closing '&gt;'.
     /// </summary>
     internal static string mapTypeArguments(string unoName) {
-        System.Text.StringBuilder tmp;
-        int end_, i, depth0, len;
+        System.Text.StringBuilder result;
+        int last, i, depth, nargs;
         char c;
-        int posDepth0;
-        char c0;
-        int cnt;
-        string param0;
+        int posOpen;
+        char inner;
+        int pos;
+        string param;
         int startParam;
 
-        posDepth0 = unoName.IndexOf('<');
-        if (posDepth0 == -1) {
+        posOpen = unoName.IndexOf('<');
+        if (posOpen == -1) {
             return unoName;
         }
-        startParam = posDepth0 + 1;
-        tmp = new System.Text.StringBuilder(unoName.Substring(0, startParam));
-        // end_ is the last index. The final character is expected to be the closing '>', which is
+        startParam = posOpen + 1;
+        result = new System.Text.StringBuilder(unoName.Substring(0, startParam));
+        // last is the last index. The final character is expected to be the closing '>', which is
         // what flushes the last argument.
-        end_ = unoName.Length - 1;
+        last = unoName.Length - 1;
         i = startParam;
-        cnt = i;
-        len = 0;
-        if (i <= end_) {
+        pos = i;
+        nargs = 0;
+        if (i <= last) {
             do {
-                c = unoName[cnt];
+                c = unoName[pos];
                 // A ',' or '>' at nesting depth zero closes the argument that began at i. The
-                // comma goes into the output only from the second argument on, and len counts the
+                // comma goes into the output only from the second argument on, and nargs counts the
                 // arguments seen so far.
                 if (c == ',' || c == '>') {
-                    if (len != 0) {
-                        tmp.Append(",");
+                    if (nargs != 0) {
+                        result.Append(",");
                     }
-                    len = len + 1;
-                    param0 = unoName.Substring(i, cnt - i);
+                    nargs = nargs + 1;
+                    param = unoName.Substring(i, pos - i);
                     // i moves to the first character of the next argument. The increment at the
                     // foot of the loop then steps past that character without looking at it, so
                     // each argument is taken to be non-empty and not to start with a delimiter.
-                    cnt = cnt + 1;
-                    i = cnt;
-                    tmp.Append(mapUnoTypeName(param0));
+                    pos = pos + 1;
+                    i = pos;
+                    result.Append(mapUnoTypeName(param));
                 }
                 else if (c == '<') {
-                    cnt = cnt + 1;
-                    depth0 = 0;
-                    // depth0 counts further '<' inside the nested list, and only a '>' at depth
-                    // zero ends it. If the brackets do not balance, cnt runs past the end and the
+                    pos = pos + 1;
+                    depth = 0;
+                    // depth counts further '<' inside the nested list, and only a '>' at depth
+                    // zero ends it. If the brackets do not balance, pos runs past the end and the
                     // indexer throws IndexOutOfRangeException.
                     while (true) {
-                        c0 = unoName[cnt];
-                        if (c0 == '<') {
-                            depth0 = depth0 + 1;
+                        inner = unoName[pos];
+                        if (inner == '<') {
+                            depth = depth + 1;
                         }
-                        else if (c0 == '>') {
-                            if (depth0 <= 0) {
+                        else if (inner == '>') {
+                            if (depth <= 0) {
                                 break;
                             }
-                            depth0 = depth0 - 1;
+                            depth = depth - 1;
                         }
-                        cnt = cnt + 1;
+                        pos = pos + 1;
                     }
                 }
-                cnt = cnt + 1;
-            } while (cnt <= end_);
+                pos = pos + 1;
+            } while (pos <= last);
         }
         // The closing '>' is added once here rather than copied from the input.
-        tmp.Append('>');
-        return tmp.ToString();
+        result.Append('>');
+        return result.ToString();
     }
 
     internal static unsafe rtl.OUString* dle(rtl.OUString* c, a.bs* literal, rtl.libreoffice_internal.Dummy __unnamed001) {
@@ -4572,7 +4568,7 @@ internal partial class Module1 {
         sbyte** argv;
         int i;
 
-        argv = (sbyte**) System.Runtime.InteropServices.Marshal.AllocHGlobal((args.Length + 1) * 8);
+        argv = (sbyte**) System.Runtime.InteropServices.Marshal.AllocHGlobal((args.Length + 1) * System.IntPtr.Size);
         argv[0] = (sbyte*) System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(typeof(Module1).Assembly.Location);
         for (i = 0; i < args.Length; i = i + 1) {
             argv[i + 1] = (sbyte*) System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(args[i]);
@@ -4616,9 +4612,9 @@ internal partial class Module1 {
     /// code, 0 on success; on an error nothing is written.
     /// </summary>
     internal static unsafe int runGenerator() {
-        climaker.OptionInfo nout;
-        climaker.OptionInfo nverbose;
-        climaker.OptionInfo nhelp;
+        climaker.OptionInfo outOption;
+        climaker.OptionInfo verboseOption;
+        climaker.OptionInfo helpOption;
         bool bverbose;
         bool bhelp;
         uint nindex;
@@ -4632,12 +4628,12 @@ internal partial class Module1 {
         unoidl.Manager manager;
         climaker.TypeEmitter emitter;
 
-        nout.m_name = "out";
-        nout.m_short_option = 'O';
-        nverbose.m_name = "verbose";
-        nverbose.m_short_option = 'v';
-        nhelp.m_name = "help";
-        nhelp.m_short_option = 'h';
+        outOption.m_name = "out";
+        outOption.m_short_option = 'O';
+        verboseOption.m_name = "verbose";
+        verboseOption.m_short_option = 'v';
+        helpOption.m_name = "help";
+        helpOption.m_short_option = 'h';
         bverbose = false;
         bhelp = false;
         soutput = null;
@@ -4647,10 +4643,10 @@ internal partial class Module1 {
         rtl_uString_new((_rtl_uString**) &nvalue);
         nindex = 0U;
         while (serror == null && nindex < osl_getCommandArgCount()) {
-            if (readFlagOption(&bhelp, &nhelp, &nindex) || readFlagOption(&bverbose, &nverbose, &nindex)) {
+            if (readFlagOption(&bhelp, &helpOption, &nindex) || readFlagOption(&bverbose, &verboseOption, &nindex)) {
                 continue;
             }
-            if (readValueOption((rtl.OUString*) &nvalue, &nout, &nindex)) {
+            if (readValueOption((rtl.OUString*) &nvalue, &outOption, &nindex)) {
                 soutput = ouStringText((rtl.OUString*) &nvalue);
                 continue;
             }
@@ -4658,7 +4654,7 @@ internal partial class Module1 {
             // again here.
             osl_getCommandArg(nindex, (_rtl_uString**) &nvalue);
             sarg = ouStringText((rtl.OUString*) &nvalue);
-            if (matchOption(&nout, &nindex)) {
+            if (matchOption(&outOption, &nindex)) {
                 serror = "option " + sarg + " needs a file name";
             }
             else if (sarg.StartsWith("-")) {
