@@ -18,7 +18,7 @@ namespace unoidl.com.sun.star.report {
             XFormatCondition instance;
             try {
                 instance = (XFormatCondition) the_factory.createInstanceWithContext("com.sun.star.report.FormatCondition", the_context);
-            } catch (global::unoidl.com.sun.star.uno.RuntimeException exception) {
+            } catch (global::unoidl.com.sun.star.uno.RuntimeException) {
                 throw;
             } catch (global::unoidl.com.sun.star.uno.Exception exception) {
                 throw new unoidl.com.sun.star.uno.DeploymentException("The context (com.sun.star.uno.XComponentContext) failed to supply the service unoidl.com.sun.star.report.FormatCondition: " + exception.Message, (global::unoidl.com.sun.star.uno.XInterface) the_context);

@@ -16,7 +16,7 @@ namespace unoidl.com.sun.star.report {
             XFormattedField instance;
             try {
                 instance = (XFormattedField) the_factory.createInstanceWithContext("com.sun.star.report.FormattedField", the_context);
-            } catch (global::unoidl.com.sun.star.uno.RuntimeException exception) {
+            } catch (global::unoidl.com.sun.star.uno.RuntimeException) {
                 throw;
             } catch (global::unoidl.com.sun.star.uno.Exception exception) {
                 throw new unoidl.com.sun.star.uno.DeploymentException("The context (com.sun.star.uno.XComponentContext) failed to supply the service unoidl.com.sun.star.report.FormattedField: " + exception.Message, (global::unoidl.com.sun.star.uno.XInterface) the_context);

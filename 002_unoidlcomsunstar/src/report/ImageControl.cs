@@ -19,7 +19,7 @@ namespace unoidl.com.sun.star.report {
             XImageControl instance;
             try {
                 instance = (XImageControl) the_factory.createInstanceWithContext("com.sun.star.report.ImageControl", the_context);
-            } catch (global::unoidl.com.sun.star.uno.RuntimeException exception) {
+            } catch (global::unoidl.com.sun.star.uno.RuntimeException) {
                 throw;
             } catch (global::unoidl.com.sun.star.uno.Exception exception) {
                 throw new unoidl.com.sun.star.uno.DeploymentException("The context (com.sun.star.uno.XComponentContext) failed to supply the service unoidl.com.sun.star.report.ImageControl: " + exception.Message, (global::unoidl.com.sun.star.uno.XInterface) the_context);

@@ -18,7 +18,7 @@ namespace unoidl.com.sun.star.report {
             XReportDefinition instance;
             try {
                 instance = (XReportDefinition) the_factory.createInstanceWithContext("com.sun.star.report.ReportDefinition", the_context);
-            } catch (global::unoidl.com.sun.star.uno.RuntimeException exception) {
+            } catch (global::unoidl.com.sun.star.uno.RuntimeException) {
                 throw;
             } catch (global::unoidl.com.sun.star.uno.Exception exception) {
                 throw new unoidl.com.sun.star.uno.DeploymentException("The context (com.sun.star.uno.XComponentContext) failed to supply the service unoidl.com.sun.star.report.ReportDefinition: " + exception.Message, (global::unoidl.com.sun.star.uno.XInterface) the_context);

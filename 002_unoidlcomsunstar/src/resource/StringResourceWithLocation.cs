@@ -30,9 +30,9 @@ namespace unoidl.com.sun.star.resource {
                 // travels with its declared type.
                 global::uno.Any argument6 = new global::uno.Any(typeof(unoidl.com.sun.star.task.XInteractionHandler), Handler);
                 instance = (XStringResourceWithLocation) the_factory.createInstanceWithArgumentsAndContext("com.sun.star.resource.StringResourceWithLocation", new global::uno.Any[] { argument1, argument2, argument3, argument4, argument5, argument6 }, the_context);
-            } catch (global::unoidl.com.sun.star.uno.RuntimeException exception) {
+            } catch (global::unoidl.com.sun.star.uno.RuntimeException) {
                 throw;
-            } catch (unoidl.com.sun.star.lang.IllegalArgumentException exception) {
+            } catch (unoidl.com.sun.star.lang.IllegalArgumentException) {
                 throw;
             } catch (global::unoidl.com.sun.star.uno.Exception exception) {
                 throw new unoidl.com.sun.star.uno.DeploymentException("The context (com.sun.star.uno.XComponentContext) failed to supply the service unoidl.com.sun.star.resource.StringResourceWithLocation: " + exception.Message, (global::unoidl.com.sun.star.uno.XInterface) the_context);

@@ -28,9 +28,9 @@ namespace unoidl.com.sun.star.resource {
                 global::uno.Any argument4 = new global::uno.Any(typeof(string), BaseName);
                 global::uno.Any argument5 = new global::uno.Any(typeof(string), Comment);
                 instance = (XStringResourceWithStorage) the_factory.createInstanceWithArgumentsAndContext("com.sun.star.resource.StringResourceWithStorage", new global::uno.Any[] { argument1, argument2, argument3, argument4, argument5 }, the_context);
-            } catch (global::unoidl.com.sun.star.uno.RuntimeException exception) {
+            } catch (global::unoidl.com.sun.star.uno.RuntimeException) {
                 throw;
-            } catch (unoidl.com.sun.star.lang.IllegalArgumentException exception) {
+            } catch (unoidl.com.sun.star.lang.IllegalArgumentException) {
                 throw;
             } catch (global::unoidl.com.sun.star.uno.Exception exception) {
                 throw new unoidl.com.sun.star.uno.DeploymentException("The context (com.sun.star.uno.XComponentContext) failed to supply the service unoidl.com.sun.star.resource.StringResourceWithStorage: " + exception.Message, (global::unoidl.com.sun.star.uno.XInterface) the_context);

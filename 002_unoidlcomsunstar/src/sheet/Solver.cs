@@ -18,7 +18,7 @@ namespace unoidl.com.sun.star.sheet {
             XSolver the_instance;
             try {
                 the_instance = (XSolver) the_serviceManager.createInstanceWithContext("com.sun.star.sheet.Solver", the_context);
-            } catch (unoidl.com.sun.star.uno.RuntimeException the_exception) {
+            } catch (unoidl.com.sun.star.uno.RuntimeException) {
                 throw;
             } catch (unoidl.com.sun.star.uno.Exception the_exception) {
                 throw new unoidl.com.sun.star.uno.DeploymentException("The context (com.sun.star.uno.XComponentContext) failed to supply the service unoidl.com.sun.star.sheet.Solver: " + the_exception.Message, the_context);

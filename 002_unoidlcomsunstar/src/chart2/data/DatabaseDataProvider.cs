@@ -25,7 +25,7 @@ namespace unoidl.com.sun.star.chart2.data {
                 };
                 // The argument array is handed to the service at creation time.
                 the_instance = (XDatabaseDataProvider) the_serviceManager.createInstanceWithArgumentsAndContext("com.sun.star.chart2.data.DatabaseDataProvider", the_arguments, the_context);
-            } catch (unoidl.com.sun.star.uno.RuntimeException the_exception) {
+            } catch (unoidl.com.sun.star.uno.RuntimeException) {
                 throw;
             } catch (unoidl.com.sun.star.uno.Exception the_exception) {
                 throw new unoidl.com.sun.star.uno.DeploymentException("The context (com.sun.star.uno.XComponentContext) failed to supply the service unoidl.com.sun.star.chart2.data.DatabaseDataProvider: " + the_exception.Message, the_context);
