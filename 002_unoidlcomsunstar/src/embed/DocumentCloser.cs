@@ -21,11 +21,10 @@ namespace unoidl.com.sun.star.embed {
                 throw new unoidl.com.sun.star.uno.DeploymentException("The service unoidl.com.sun.star.embed.DocumentCloser could not be created. The context failed to supply the service manager.", the_context);
             }
             unoidl.com.sun.star.lang.XComponent the_instance;
+            global::uno.Any[] the_arguments = new global::uno.Any[1];
             // The frame is wrapped with its declared interface type so the service receives it
             // typed as XFrame, even when xFrame is null.
-            global::uno.Any a1 = new global::uno.Any(typeof(unoidl.com.sun.star.frame.XFrame), xFrame);
-            global::uno.Any[] the_arguments = new global::uno.Any[1];
-            the_arguments[0] = a1;
+            the_arguments[0] = new global::uno.Any(typeof(unoidl.com.sun.star.frame.XFrame), xFrame);
             // A cast failure here raises InvalidCastException rather than a DeploymentException.
             the_instance = (unoidl.com.sun.star.lang.XComponent)the_factory.createInstanceWithArgumentsAndContext("com.sun.star.embed.DocumentCloser", the_arguments, the_context);
             // The factory may return null instead of throwing; that case is also turned into a

@@ -16,15 +16,12 @@ namespace unoidl.com.sun.star.embed {
                 throw new unoidl.com.sun.star.uno.DeploymentException("The service unoidl.com.sun.star.embed.InstanceLocker could not be created. The context failed to supply the service manager.", the_context);
             }
             unoidl.com.sun.star.lang.XComponent the_instance;
+            global::uno.Any[] the_arguments = new global::uno.Any[3];
             // typeof(object) makes the first argument an untyped Any, whatever xInstance's runtime
             // type is.
-            global::uno.Any a1 = new global::uno.Any(typeof(object), xInstance);
-            global::uno.Any a2 = new global::uno.Any(typeof(int), aActions);
-            global::uno.Any a3 = new global::uno.Any(typeof(XActionsApproval), xApprove);
-            global::uno.Any[] the_arguments = new global::uno.Any[3];
-            the_arguments[0] = a1;
-            the_arguments[1] = a2;
-            the_arguments[2] = a3;
+            the_arguments[0] = new global::uno.Any(typeof(object), xInstance);
+            the_arguments[1] = new global::uno.Any(typeof(int), aActions);
+            the_arguments[2] = new global::uno.Any(typeof(XActionsApproval), xApprove);
             // No try block here, unlike the stream factories: checked exceptions from the factory
             // reach the caller unwrapped, matching the ExceptionAttribute.
             the_instance = (unoidl.com.sun.star.lang.XComponent)the_factory.createInstanceWithArgumentsAndContext("com.sun.star.embed.InstanceLocker", the_arguments, the_context);
@@ -41,11 +38,9 @@ namespace unoidl.com.sun.star.embed {
                 throw new unoidl.com.sun.star.uno.DeploymentException("The service unoidl.com.sun.star.embed.InstanceLocker could not be created. The context failed to supply the service manager.", the_context);
             }
             unoidl.com.sun.star.lang.XComponent the_instance;
-            global::uno.Any a1 = new global::uno.Any(typeof(object), xInstance);
-            global::uno.Any a2 = new global::uno.Any(typeof(int), nActions);
             global::uno.Any[] the_arguments = new global::uno.Any[2];
-            the_arguments[0] = a1;
-            the_arguments[1] = a2;
+            the_arguments[0] = new global::uno.Any(typeof(object), xInstance);
+            the_arguments[1] = new global::uno.Any(typeof(int), nActions);
             the_instance = (unoidl.com.sun.star.lang.XComponent)the_factory.createInstanceWithArgumentsAndContext("com.sun.star.embed.InstanceLocker", the_arguments, the_context);
             if (the_instance == null) {
                 throw new unoidl.com.sun.star.uno.DeploymentException("The context (com.sun.star.uno.XComponentContext) failed to supply the service unoidl.com.sun.star.embed.InstanceLocker.", the_context);

@@ -1,6 +1,3 @@
-using uno;
-
-
 namespace unoidl.com.sun.star.embed {
     /// <summary>
     /// Static factory holder; both methods ask the component context's service manager for the same
@@ -21,11 +18,9 @@ namespace unoidl.com.sun.star.embed {
             // Only checked UNO exceptions are wrapped; runtime exceptions go out unchanged so
             // their type is kept.
             try	{
-                global::uno.Any a1 = new global::uno.Any(typeof(unoidl.com.sun.star.io.XStream), xStream);
-                global::uno.Any a2 = new global::uno.Any(typeof(bool), bNoTempCopy);
                 global::uno.Any[] the_arguments = new global::uno.Any[2];
-                the_arguments[0] = a1;
-                the_arguments[1] = a2;
+                the_arguments[0] = new global::uno.Any(typeof(unoidl.com.sun.star.io.XStream), xStream);
+                the_arguments[1] = new global::uno.Any(typeof(bool), bNoTempCopy);
                 the_instance = (XOLESimpleStorage)the_factory.createInstanceWithArgumentsAndContext("com.sun.star.embed.OLESimpleStorage", the_arguments, the_context);
             } catch (unoidl.com.sun.star.uno.RuntimeException) {
                 throw;
@@ -52,11 +47,9 @@ namespace unoidl.com.sun.star.embed {
             XOLESimpleStorage the_instance;
             // The argument order must stay stream first, flag second.
             try	{
-                global::uno.Any a1 = new global::uno.Any(typeof(unoidl.com.sun.star.io.XInputStream), xInputStream);
-                global::uno.Any a2 = new global::uno.Any(typeof(bool), bNoTempCopy);
                 global::uno.Any[] the_arguments = new global::uno.Any[2];
-                the_arguments[0] = a1;
-                the_arguments[1] = a2;
+                the_arguments[0] = new global::uno.Any(typeof(unoidl.com.sun.star.io.XInputStream), xInputStream);
+                the_arguments[1] = new global::uno.Any(typeof(bool), bNoTempCopy);
                 the_instance = (XOLESimpleStorage)the_factory.createInstanceWithArgumentsAndContext("com.sun.star.embed.OLESimpleStorage", the_arguments, the_context);
             } catch (unoidl.com.sun.star.uno.RuntimeException) {
                 throw;

@@ -1,6 +1,3 @@
-using uno;
-
-
 namespace unoidl.com.sun.star.io {
     /// <summary>
     /// Wraps a byte array as a seekable input stream.
@@ -15,10 +12,9 @@ namespace unoidl.com.sun.star.io {
             }
             XSeekableInputStream the_instance;
             try	{
-                // The array is passed in an Any typed as byte[]; a null array is passed on as is.
-                global::uno.Any a1 = new global::uno.Any(typeof(byte[]), aData);
                 global::uno.Any[] the_arguments = new global::uno.Any[1];
-                the_arguments[0] = a1;
+                // The array is passed in an Any typed as byte[]; a null array is passed on as is.
+                the_arguments[0] = new global::uno.Any(typeof(byte[]), aData);
                 the_instance = (XSeekableInputStream)the_factory.createInstanceWithArgumentsAndContext("com.sun.star.io.SequenceInputStream", the_arguments, the_context);
             } catch (unoidl.com.sun.star.uno.RuntimeException) {
                 throw;
