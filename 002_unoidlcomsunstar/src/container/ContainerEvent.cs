@@ -1,6 +1,3 @@
-using uno;
-
-
 namespace unoidl.com.sun.star.container {
     /// <summary>
     /// All three Any fields default to VOID rather than null; the parameterless constructor leaves

@@ -1,6 +1,3 @@
-using uno;
-
-
 namespace unoidl.com.sun.star.embed {
     /// <summary>
     /// Adds no fields; the wrapped exception travels in the inherited TargetException Any.

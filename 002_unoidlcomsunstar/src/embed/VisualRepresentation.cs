@@ -1,6 +1,3 @@
-using uno;
-
-
 namespace unoidl.com.sun.star.embed {
     public class VisualRepresentation {
         public unoidl.com.sun.star.datatransfer.DataFlavor Flavor;

@@ -1,6 +1,3 @@
-using uno;
-
-
 namespace unoidl.com.sun.star.io {
     /// <summary>
     /// aException defaults to a VOID Any, so callers can test it for a value instead of checking

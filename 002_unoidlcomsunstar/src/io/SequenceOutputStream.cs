@@ -1,6 +1,3 @@
-using uno;
-
-
 namespace unoidl.com.sun.star.io {
     /// <summary>
     /// Takes no arguments, so it uses createInstanceWithContext.

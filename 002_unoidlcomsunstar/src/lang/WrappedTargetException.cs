@@ -1,6 +1,3 @@
-using uno;
-
-
 namespace unoidl.com.sun.star.lang {
     /// <summary>
     /// TargetException defaults to VOID, and the wrapped error is kept as an Any rather than as

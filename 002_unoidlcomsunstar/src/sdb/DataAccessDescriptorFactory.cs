@@ -1,6 +1,3 @@
-using uno;
-
-
 namespace unoidl.com.sun.star.sdb {
     /// <summary>
     /// Looks up a singleton by name instead of creating a new instance each call.

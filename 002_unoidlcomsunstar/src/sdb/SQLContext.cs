@@ -1,6 +1,3 @@
-using uno;
-
-
 namespace unoidl.com.sun.star.sdb {
     /// <summary>
     /// Derives from SQLWarning; the parameterless constructor also runs the SQLException defaults.

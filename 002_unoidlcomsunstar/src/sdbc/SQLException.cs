@@ -1,6 +1,3 @@
-using uno;
-
-
 namespace unoidl.com.sun.star.sdbc {
     /// <summary>
     /// NextException holds a chained exception in an Any and is VOID when there is none.

@@ -1,6 +1,3 @@
-using uno;
-
-
 namespace unoidl.com.sun.star.sdbc {
     /// <summary>
     /// A subtype of SQLException, so SQL exception handlers also catch warnings.

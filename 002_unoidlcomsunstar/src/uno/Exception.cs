@@ -1,7 +1,3 @@
-using System;
-using uno;
-
-
 namespace unoidl.com.sun.star.uno {
     /// <summary>
     /// The root of the UNO exceptions here; Context defaults to null with the parameterless

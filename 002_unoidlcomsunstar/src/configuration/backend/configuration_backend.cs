@@ -1,7 +1,4 @@
-using System;
 using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
-using uno;
 namespace unoidl.com.sun.star.configuration.backend {
 /// <summary>
 /// Backend access failure that carries the underlying error in the TargetException inherited from

@@ -1,7 +1,4 @@
-using System;
 using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
-using uno;
 namespace unoidl.com.sun.star.corba.giop {
 /// <summary>
 /// GIOP 1.1 header: a flags octet takes the place of the byte_order flag of MessageHeader_1_0, and
@@ -131,7 +128,7 @@ namespace unoidl.com.sun.star.corba.giop {
 /// </summary>
 public class TargetAddress : CorbaUnion {
 public short nDiscriminator;
-/** a CORBA sequence<octet>*/
+/** a CORBA sequence&lt;octet&gt;*/
 public byte[] object_key;
 public unoidl.com.sun.star.corba.iop.TaggedProfile profile;
 public unoidl.com.sun.star.corba.giop.IORAddressingInfo ior;
@@ -160,7 +157,7 @@ namespace unoidl.com.sun.star.corba.giop {
 /// </summary>
 public class LocateRequestHeader_1_0 {
 public uint request_id;
-/** a CORBA sequence<octet>*/
+/** a CORBA sequence&lt;octet&gt;*/
 public byte[] object_key;
 public LocateRequestHeader_1_0()  {
  object_key = new byte[0];
@@ -194,10 +191,10 @@ public byte reserved_1;
 public byte reserved_2;
 /** a CORBA octet*/
 public byte reserved_3;
-/** a CORBA sequence<octet>*/
+/** a CORBA sequence&lt;octet&gt;*/
 public byte[] object_key;
 public unoidl.com.sun.star.corba.CorbaString8 operation;
-/** a CORBA sequence<octet>*/
+/** a CORBA sequence&lt;octet&gt;*/
 public byte[] requesting_principal;
 /// <summary>
 /// Every array and the operation string start empty rather than null.
@@ -224,10 +221,10 @@ public class RequestHeader_1_0 {
 public unoidl.com.sun.star.corba.iop.ServiceContext[] service_context;
 public uint request_id;
 public bool response_expected;
-/** a CORBA sequence<octet>*/
+/** a CORBA sequence&lt;octet&gt;*/
 public byte[] object_key;
 public unoidl.com.sun.star.corba.CorbaString8 operation;
-/** a CORBA sequence<octet>*/
+/** a CORBA sequence&lt;octet&gt;*/
 public byte[] requesting_principal;
 public RequestHeader_1_0()  {
  service_context = new unoidl.com.sun.star.corba.iop.ServiceContext[0];

@@ -1,7 +1,4 @@
-using System;
 using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
-using uno;
 namespace unoidl.com.sun.star.corba.iiop {
 /// <summary>
 /// Plain data holder for one IIOP 1.1 profile; it adds a list of tagged components to the fields of
@@ -11,7 +8,7 @@ public class ProfileBody_1_1 {
 public unoidl.com.sun.star.corba.Version iiop_version;
 public unoidl.com.sun.star.corba.CorbaString8 host;
 public ushort port;
-/** a CORBA sequence<octet>*/
+/** a CORBA sequence&lt;octet&gt;*/
 public byte[] object_key;
 public unoidl.com.sun.star.corba.iop.TaggedComponent[] components;
 /// <summary>
@@ -42,7 +39,7 @@ public class ProfileBody_1_0 {
 public unoidl.com.sun.star.corba.Version iiop_version;
 public unoidl.com.sun.star.corba.CorbaString8 host;
 public ushort port;
-/** a CORBA sequence<octet>*/
+/** a CORBA sequence&lt;octet&gt;*/
 public byte[] object_key;
 public ProfileBody_1_0()  {
  iiop_version = new unoidl.com.sun.star.corba.Version();
@@ -60,7 +57,7 @@ namespace unoidl.com.sun.star.corba.iop {
 /// </summary>
 public class TaggedComponent {
 public uint tag;
-/** a CORBA sequence<octet>*/
+/** a CORBA sequence&lt;octet&gt;*/
 public byte[] component_data;
 public TaggedComponent()  {
  component_data = new byte[0];
@@ -93,7 +90,7 @@ namespace unoidl.com.sun.star.corba.iop {
 /// </summary>
 public class ServiceContext {
 public uint context_id;
-/** a CORBA sequence<octet>*/
+/** a CORBA sequence&lt;octet&gt;*/
 public byte[] context_data;
 public ServiceContext()  {
  context_data = new byte[0];
@@ -109,7 +106,7 @@ namespace unoidl.com.sun.star.corba.iop {
 /// </summary>
 public class TaggedProfile {
 public uint tag;
-/** a CORBA sequence<octet>*/
+/** a CORBA sequence&lt;octet&gt;*/
 public byte[] profile_data;
 public TaggedProfile()  {
  profile_data = new byte[0];

@@ -1,7 +1,4 @@
-using System;
 using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
-using uno;
 namespace unoidl.com.sun.star.deployment.ui {
 public sealed class LicenseDialog
 {

@@ -1,7 +1,4 @@
-using System;
 using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
-using uno;
 namespace unoidl.com.sun.star.test.bridge {
 /// <summary>
 /// Same numeric fields as the performance SimpleTypes, plus an enum field.

@@ -1,7 +1,4 @@
-using System;
 using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
-using uno;
 namespace unoidl.com.sun.star.test.performance {
 /// <summary>
 /// Test record with one field for each basic UNO type; all of them start at the default value of

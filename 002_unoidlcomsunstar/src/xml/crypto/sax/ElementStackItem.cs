@@ -1,7 +1,4 @@
 using System.Runtime.InteropServices;
-using unoidl.com.sun.star.lang;
-using unoidl.com.sun.star.uno;
-using unoidl.com.sun.star.util;
 
 
 #pragma warning disable 1591
